@@ -1663,7 +1663,7 @@ namespace qamntcapa_
             }
             catch (Exception exx)
             {
-                FillMessageObject("qamntcapaent : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("qamntcapaent : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1676,7 +1676,7 @@ namespace qamntcapa_
             }
             catch (Exception exx)
             {
-                FillMessageObject("qamntcapaent : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("qamntcapaent : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1767,7 +1767,7 @@ namespace qamntcapa_
             }
             catch (Exception exx)
             {
-                FillMessageObject("qamntcapaent : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("qamntcapaent : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1780,7 +1780,7 @@ namespace qamntcapa_
             }
             catch (Exception exx)
             {
-                FillMessageObject("qamntcapaent : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("qamntcapaent : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -1346,9 +1346,7 @@ return true;
 }
 catch (Exception ex)
 {
-// This hook reports the code and text of PreProcess1 even though it runs inside PreProcess2, so a
-// message from here names PreProcess1.
-FillMessageObject("qamntcapamain : PreProcess1()", "ILBO0011", ex.Message);
+FillMessageObject("qamntcapamain : PreProcess2()", "ILBO0012", ex.Message);
 throw new Exception (ex.Message, ex);
 }
 }
@@ -1362,7 +1360,7 @@ return true;
 }
 catch (Exception ex)
 {
-FillMessageObject("qamntcapamain : PreProcess1()", "ILBO0011", ex.Message);
+FillMessageObject("qamntcapamain : PreProcess2()", "ILBO0012", ex.Message);
 throw new Exception (ex.Message, ex);
 }
 }
@@ -1459,9 +1457,7 @@ return true;
 }
 catch (Exception ex)
 {
-// This hook reports the code and text of PreProcess1 even though it runs inside PreProcess3, so a
-// message from here names PreProcess1.
-FillMessageObject("qamntcapamain : PreProcess1()", "ILBO0011", ex.Message);
+FillMessageObject("qamntcapamain : PreProcess3()", "ILBO0013", ex.Message);
 throw new Exception (ex.Message, ex);
 }
 }
@@ -1475,7 +1471,7 @@ return true;
 }
 catch (Exception ex)
 {
-FillMessageObject("qamntcapamain : PreProcess1()", "ILBO0011", ex.Message);
+FillMessageObject("qamntcapamain : PreProcess3()", "ILBO0013", ex.Message);
 throw new Exception (ex.Message, ex);
 }
 }

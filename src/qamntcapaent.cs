@@ -330,8 +330,7 @@ namespace qamntcapa_
 			try
             {
                 // An empty URL is returned for every tab.
-                string sTargetURL = "";
-                return sTargetURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2178,8 +2177,7 @@ namespace qamntcapa_
         {
             try
             {
-                string sTargetURL = "";
-                return sTargetURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2192,8 +2190,7 @@ namespace qamntcapa_
         {
             try
             {
-                string sTargetURL = "";
-                return sTargetURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2206,8 +2203,7 @@ namespace qamntcapa_
         {
             try
             {
-                string sTargetURL = "";
-                return sTargetURL;
+                return "";
             }
             catch (Exception e)
             {

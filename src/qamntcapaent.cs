@@ -360,20 +360,13 @@ namespace qamntcapa_
             // exception from here would hide the original error.
             try
             {
-                ISessionManager ISManager;
-
-                ISManager = ((ISessionManager)(HttpContext.Current.Session["SessionManager"]));
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage IMsg = ISManager.GetMessageObject();
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty,"5");
 
             }
             catch (Exception)
             {
-            }
-            finally
-            {
-
-
             }
         }
         #endregion 
